@@ -505,6 +505,8 @@ namespace Door_Opener
                 接続開始ToolStripMenuItem.Enabled = false;
                 切断ToolStripMenuItem.Enabled = false;
                 接続設定ToolStripMenuItem.Enabled = false;
+                バージョン情報ToolStripMenuItem.Enabled = false;
+                終了ToolStripMenuItem.Enabled = false;
                 ロックToolStripMenuItem.Text = "ロック解除";
             }
             else
@@ -520,6 +522,8 @@ namespace Door_Opener
 
                     接続ToolStripMenuItem.Enabled = true;
                     接続設定ToolStripMenuItem.Enabled = true;
+                    バージョン情報ToolStripMenuItem.Enabled = true;
+                    終了ToolStripMenuItem.Enabled = true;
 
                     // bCon true means the form was disconnected when locked, so Connect comes back
                     // enabled and Disconnect disabled; otherwise the reverse.
