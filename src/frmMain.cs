@@ -76,24 +76,24 @@ namespace Door_Opener
 
             try
             {
-                if (objSck1 != null && objSck1.Connected) //通信を切る
+                if (objSck1 != null) //通信を切る
                 {
-                    objStm1.Close();
+                    if (objStm1 != null) objStm1.Close();
                     objSck1.Close();
                 }
-                if (objSck2 != null && objSck2.Connected) //通信を切る
+                if (objSck2 != null) //通信を切る
                 {
-                    objStm2.Close();
+                    if (objStm2 != null) objStm2.Close();
                     objSck2.Close();
                 }
-                if (objSck3 != null && objSck3.Connected) //通信を切る
+                if (objSck3 != null) //通信を切る
                 {
-                    objStm3.Close();
+                    if (objStm3 != null) objStm3.Close();
                     objSck3.Close();
                 }
-                if (objSck4 != null && objSck4.Connected) //通信を切る
+                if (objSck4 != null) //通信を切る
                 {
-                    objStm4.Close();
+                    if (objStm4 != null) objStm4.Close();
                     objSck4.Close();
                 }
             }
@@ -141,9 +141,9 @@ namespace Door_Opener
                     objStm1.Read(inBytes1, 0, inBytes1.GetLength(0));
 
                     RM = System.Text.Encoding.GetEncoding("SHIFT-JIS").GetString(inBytes1);
-                    // On an empty reply CH1 and CH2 keep the values from the previous door, so
-                    // this door's icons are set from another door's last state. A reply shorter
-                    // than two characters makes Substring throw, which ends up in the catch below.
+                    // On an empty reply CH1 and CH2 are cleared, so this door's icons stay as they
+                    // are until its reply is read on a later poll. A reply shorter than two
+                    // characters makes Substring throw, which ends up in the catch below.
                     if (RM != "")
                     {
                         // The first character of the reply is relay 1 and the second is relay 2,
@@ -151,6 +151,11 @@ namespace Door_Opener
                         // released (locked icon shown).
                         CH1 = RM.Substring(0, 1);
                         CH2 = RM.Substring(1, 1);
+                    }
+                    else
+                    {
+                        CH1 = "";
+                        CH2 = "";
                     }
 
                     // Only relay numbers "1" and "2" are handled; any other setting leaves this
@@ -197,6 +202,11 @@ namespace Door_Opener
                         CH1 = RM.Substring(0, 1);
                         CH2 = RM.Substring(1, 1);
                     }
+                    else
+                    {
+                        CH1 = "";
+                        CH2 = "";
+                    }
 
                     switch (Properties.Settings.Default.d2RelayNo)
                     {
@@ -240,6 +250,11 @@ namespace Door_Opener
                         CH1 = RM.Substring(0, 1);
                         CH2 = RM.Substring(1, 1);
                     }
+                    else
+                    {
+                        CH1 = "";
+                        CH2 = "";
+                    }
 
                     switch (Properties.Settings.Default.d3RelayNo)
                     {
@@ -282,6 +297,11 @@ namespace Door_Opener
                     {
                         CH1 = RM.Substring(0, 1);
                         CH2 = RM.Substring(1, 1);
+                    }
+                    else
+                    {
+                        CH1 = "";
+                        CH2 = "";
                     }
 
                     switch (Properties.Settings.Default.d4RelayNo)
@@ -652,8 +672,8 @@ namespace Door_Opener
             //接続
             Cursor.Current = Cursors.WaitCursor;
 
-            // Doors connect in order 1 to 4. The first failure returns right away, so sockets
-            // already opened for earlier doors stay open while the menu still shows Connect.
+            // Doors connect in order 1 to 4. The first failure closes the sockets opened so far
+            // and returns right away, so the menu still shows Connect.
             try
             {
                 if (Properties.Settings.Default.d1Use)
@@ -669,6 +689,7 @@ namespace Door_Opener
             }
             catch (Exception)
             {
+                Disconnect();
                 MessageBox.Show("[" + Properties.Settings.Default.d1Name + "]" + "に接続できませんでした");
                 Cursor.Current = Cursors.Default;
                 return;
@@ -687,6 +708,7 @@ namespace Door_Opener
             }
             catch (Exception)
             {
+                Disconnect();
                 MessageBox.Show("[" + Properties.Settings.Default.d2Name + "]" + "に接続できませんでした");
                 Cursor.Current = Cursors.Default;
                 return;
@@ -705,6 +727,7 @@ namespace Door_Opener
             }
             catch (Exception)
             {
+                Disconnect();
                 MessageBox.Show("[" + Properties.Settings.Default.d3Name + "]" + "に接続できませんでした");
                 Cursor.Current = Cursors.Default;
                 return;
@@ -723,6 +746,7 @@ namespace Door_Opener
             }
             catch (Exception)
             {
+                Disconnect();
                 MessageBox.Show("[" + Properties.Settings.Default.d4Name + "]" + "に接続できませんでした");
                 Cursor.Current = Cursors.Default;
                 return;
@@ -760,27 +784,27 @@ namespace Door_Opener
         {
             try
             {
-                // The Connected check skips sockets that were never opened or already dropped, so
-                // calling this twice is harmless. Any exception stops closing the rest of the
+                // Every socket opened so far is closed, also one that dropped or failed to connect;
+                // closing one twice is harmless. Any exception stops closing the rest of the
                 // sockets but still lets the UI reset below run.
-                if (objSck1 != null && objSck1.Connected) //通信を切る
+                if (objSck1 != null) //通信を切る
                 {
-                    objStm1.Close();
+                    if (objStm1 != null) objStm1.Close();
                     objSck1.Close();
                 }
-                if (objSck2 != null && objSck2.Connected) //通信を切る
+                if (objSck2 != null) //通信を切る
                 {
-                    objStm2.Close();
+                    if (objStm2 != null) objStm2.Close();
                     objSck2.Close();
                 }
-                if (objSck3 != null && objSck3.Connected) //通信を切る
+                if (objSck3 != null) //通信を切る
                 {
-                    objStm3.Close();
+                    if (objStm3 != null) objStm3.Close();
                     objSck3.Close();
                 }
-                if (objSck4 != null && objSck4.Connected) //通信を切る
+                if (objSck4 != null) //通信を切る
                 {
-                    objStm4.Close();
+                    if (objStm4 != null) objStm4.Close();
                     objSck4.Close();
                 }
             }

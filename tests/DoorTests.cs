@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Door_Opener.Properties;
 using Xunit;
@@ -90,6 +92,49 @@ namespace Door_Opener.Tests
             Assert.False(Get<PictureBox>("door2OFF").Visible);
             Assert.True(Get<PictureBox>("door1OFF").Visible);
             Assert.False(Get<PictureBox>("door1ON").Visible);
+        }
+
+        [Fact]
+        public void ADoorWhoseReplyIsLateKeepsItsOwnPicture()
+        {
+            // Door 1's board answers each poll "00", 100 ms late; door 2's relay 1 is energised.
+            TcpListener lateBoard = new TcpListener(IPAddress.Parse("127.0.0.6"), 6722);
+            lateBoard.Start();
+            new System.Threading.Thread(() =>
+            {
+                NetworkStream stream = lateBoard.AcceptTcpClient().GetStream();
+                byte[] poll = new byte[2];
+                try
+                {
+                    while (stream.Read(poll, 0, 2) == 2)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        stream.Write(new[] { (byte)'0', (byte)'0' }, 0, 2);
+                    }
+                }
+                catch (System.IO.IOException)
+                {
+                    // The program has closed the connection.
+                }
+            }) { IsBackground = true }.Start();
+            UseDoor(1, "127.0.0.6", "1");
+            UseDoor(2, "127.0.0.3", "1");
+            RelayBoard board2 = Board("127.0.0.3");
+            Start("0000");
+            Menu("接続開始").PerformClick();
+            Get<CheckBox>("chkAuto").Checked = false;
+            Handle("door2OFF_Click");
+            Assert.True(board2.Printed("got \"11\", relays 10"));
+            PollUntil(() => !Get<PictureBox>("door1ON").Visible);
+
+            for (int i = 0; i < 10; i++)
+            {
+                Handle("timer1_Tick");
+                Assert.True(Get<PictureBox>("door1OFF").Visible);
+                Assert.False(Get<PictureBox>("door1ON").Visible);
+            }
+            Assert.True(Get<PictureBox>("door2ON").Visible);
+            lateBoard.Stop();
         }
 
         [Fact]
