@@ -35,7 +35,7 @@ namespace Door_Opener
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             //パスワード入力
             frmUnlock f = new frmUnlock();
@@ -66,7 +66,7 @@ namespace Door_Opener
                 接続開始ToolStripMenuItem.Enabled = false;
         }
 
-        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
             //ウィンドウの横幅を保存
             Properties.Settings.Default.frmWidth = this.Width;
