@@ -46,7 +46,7 @@ namespace Door_Opener
         [System.Runtime.InteropServices.DllImport("DevConfig.dll")]
         public static extern Int16 GetWebServer(StringBuilder pWebServer, Int16 wLen);
         [System.Runtime.InteropServices.DllImport("DevConfig.dll")]
-        public static extern Int16 GetPassword(StringBuilder pWebServer, Int16 wLen);
+        public static extern Int16 GetPassword(StringBuilder pPassword, Int16 wLen);
         [System.Runtime.InteropServices.DllImport("DevConfig.dll")]
         public static extern Int16 GetButtonCfg(Int16 ButtonId);
 
