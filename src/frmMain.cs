@@ -11,7 +11,7 @@ namespace Door_Opener
 {
     public partial class frmMain : BaseForm
     {
-        private const int WM_DEVICE_CHECK = 1147;
+        private const int WM_DEVICE_CHECK = WM_USER + 123;
         private const int DEVICE_PORT = 6722;
 
         private TcpClient objSck1;
