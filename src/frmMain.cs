@@ -681,8 +681,6 @@ namespace Door_Opener
                     Test(Properties.Settings.Default.d1IP);
                     objSck1 = new TcpClient();
                     objSck1.Connect(Properties.Settings.Default.d1IP, DEVICE_PORT);
-                    // Kept as objStm1 because every later write, read and close for door 1 goes
-                    // through this stream.
                     objStm1 = objSck1.GetStream(); //通信受け皿
                     //ここに来たら通信できている。
                 }
